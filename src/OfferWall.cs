@@ -64,7 +64,7 @@ public class OfferWall : MonoBehaviour {
     }
 
     private void OnRewardedVideoLoaded() {
-        offerWallButton.SetActive(true);
+        offerWallButton.SetActive(EnabeOfferWall);
     }
 
 
